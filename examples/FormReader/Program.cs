@@ -21,8 +21,9 @@ public static class Forms
             .Where(t => t.IsDefined(typeof(DataInterfaceAttribute)))
             .OrderBy(t => t.GetCustomAttribute<DisplayOrderAttribute>()!.Order);
 
-    public static Type? Find(string formType) =>
-        All().FirstOrDefault(t => t.GetCustomAttribute<FormTypeAttribute>()!.FormType == formType);
+    public static string FormType(Type form) => form.GetCustomAttribute<FormTypeAttribute>()!.FormType;
+
+    public static Type? Find(string formType) => All().FirstOrDefault(t => FormType(t) == formType);
 
     /// <summary>The form's fields in display order; fields that share a number keep their declared order.</summary>
     public static IEnumerable<PropertyInfo> Fields(Type form) =>
@@ -47,13 +48,14 @@ public static class Forms
     public static Dictionary<PropertyInfo, string?> Assign(Type form, IEnumerable<string> pairs)
     {
         var values = new Dictionary<PropertyInfo, string?>();
+        var settable = Fields(form).Where(p => p.CanWrite).ToList();
         foreach (var pair in pairs)
         {
             var parts = pair.Split('=', 2);
             if (parts.Length < 2)
                 throw new ArgumentException($"Expected Column name=value, got '{pair}'.");
-            var field = Fields(form).FirstOrDefault(p => p.CanWrite && Column(p) == parts[0] && !values.ContainsKey(p))
-                ?? throw new ArgumentException($"Unknown column '{parts[0]}' for form {form.GetCustomAttribute<FormTypeAttribute>()!.FormType}.");
+            var field = settable.FirstOrDefault(p => Column(p) == parts[0] && !values.ContainsKey(p))
+                ?? throw new ArgumentException($"Unknown column '{parts[0]}' for form {FormType(form)}.");
             values[field] = parts[1];
         }
         return values;
@@ -92,11 +94,11 @@ public static class Program
         if (form == null)
         {
             Console.Error.WriteLine($"Unknown form type '{args.FirstOrDefault()}'. Known: "
-                + string.Join(", ", Forms.All().Select(t => t.GetCustomAttribute<FormTypeAttribute>()!.FormType)));
+                + string.Join(", ", Forms.All().Select(Forms.FormType)));
             return 2;
         }
 
-        Console.WriteLine($"{form.Name}: form type {form.GetCustomAttribute<FormTypeAttribute>()!.FormType}, "
+        Console.WriteLine($"{form.Name}: form type {Forms.FormType(form)}, "
             + $"year {form.GetCustomAttribute<FormYearAttribute>()!.Year}, "
             + $"title {form.GetCustomAttribute<ImportExportTitleAttribute>()!.Title}, "
             + $"display order {form.GetCustomAttribute<DisplayOrderAttribute>()!.Order}");
