@@ -208,7 +208,8 @@ namespace FireFormInterfaces.Forms2021
         string SSN_TIN_ { get; set; }
 
         /// <summary>
-        /// Required with MaxLength(250). The character set listed in the guidance text (letters,
+        /// MaxLength(250) and no Required, so a company named in the last name field leaves it blank.
+        /// The character set listed in the guidance text (letters,
         /// digits, hyphen, apostrophe, period, comma, ampersand) is not expressed by any attribute
         /// here. Per the guidance text, the import reports invalid characters after the data comes
         /// in.
@@ -218,25 +219,23 @@ namespace FireFormInterfaces.Forms2021
         [DisplayOrder(11)]
         [ImportExportExampleData("Part I Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First name")]
-        [Required]
         [MaxLength(250)]
         string First_name_ { get; set; }
 
         /// <summary>
-        /// Required with MaxLength(20), keyed "MiddleName". It has no print column, so it is one of
+        /// Optional with MaxLength(20), keyed "MiddleName". It has no print column, so it is one of
         /// the few responsible-individual name parts with no print tag. Suffix is the other.
         /// </summary>
         [IRecipient("MiddleName")]
         [ImportExportColumnName("Responsible Individual Middle Name")]
         [DisplayOrder(12)]
         [ImportExportExampleData("Part I Employee's Middle Initial must contain 1 alpha character.")]
-        [Required]
         [MaxLength(20)]
         string Middle_name_ { get; set; }
 
         /// <summary>
-        /// MaxLength(20) is far tighter than the first name's 250 even though both are Required. A
-        /// 25-character surname exceeds this limit while the same length would pass on First_name_.
+        /// Required with MaxLength(250), the first name's limit, so a surname or company name of up to
+        /// the 40 characters in the guidance fits.
         /// </summary>
         [IRecipient("LastName")]
         [ImportExportColumnName("Responsible Individual Last Name")]
@@ -244,7 +243,7 @@ namespace FireFormInterfaces.Forms2021
         [ImportExportExampleData("Part I Employee's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the employee is a company and only has one name, you can enter it in this field and leave Employee's First Name blank.")]
         [SbaPrintColumnName("R-Last name")]
         [Required]
-        [MaxLength(20)]
+        [MaxLength(250)]
         string Last_name_ { get; set; }
 
         /// <summary>

@@ -168,14 +168,13 @@ public interface I_1099_NEC : IId
     string? RECIPIENTS_TIN_ { get; set; }
 
     /// <summary>
-    /// The first name is Required, unlike the last name below.
+    /// The first name is not Required, so a company named in the last name below leaves it blank.
     /// </summary>
     [IRecipient("FirstName")]
     [ImportExportColumnName("Recipient's first name")]
     [DisplayOrder(12)]
     [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
     [EvleviaPrintColumnName("R-First name")]
-    [Required]
     [MaxLength(250)]
     string? RECIPIENTS_first_name_ { get; set; }
 

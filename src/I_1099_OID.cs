@@ -362,7 +362,6 @@ public interface I_1099_OID : IId
     [ImportExportColumnName("Payers Street Address2")]
     [DisplayOrder(44)]
     [ImportExportExampleData("")]
-    [Required]
     [MaxLength(40)]
     string? PAYERS_street_address2_ { get; set; }
 }

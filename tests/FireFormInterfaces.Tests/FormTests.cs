@@ -74,6 +74,21 @@ public class FormTests
     }
 
     [Fact]
+    public void FieldsTheGuidanceLetBeBlankOrUpToFortyCharactersPassValidation()
+    {
+        foreach (var (form, pairs) in new (Type, string[])[] {
+            (typeof(I_1095_B), ["Responsible Individual First Name=", "Responsible Individual Middle Name=", "Responsible Individual Last Name=" + new string('A', 40)]),
+            (typeof(I_1099_DIV), ["Street address 2=", "Recipient's first name=", "Recipient's last name=ACME"]),
+            (typeof(I_1099_NEC), ["Recipient's first name=", "Recipient's last name=ACME"]),
+            (typeof(I_1099_OID), ["Payers Street Address2="]) })
+        {
+            var errors = Forms.Validate(form, Forms.Assign(form, pairs));
+            foreach (var pair in pairs)
+                Assert.DoesNotContain(errors, e => e.Contains(pair.Split('=')[0]));
+        }
+    }
+
+    [Fact]
     public void TheProgramValidatesGivenValuesAndRejectsUnknownInput()
     {
         var output = new StringWriter();
