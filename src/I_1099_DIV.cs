@@ -19,11 +19,11 @@ namespace FireFormInterfaces.Forms2021
     /// The type-level attributes tie this contract to form type 1099-DIV and year 2021, give its
     /// import/export title, and set its display order to 3. Implementers must also satisfy IId.
     /// </summary>
-    [DataInterfaceAttribute]
-    [FormYearAttribute(2021)]
-    [FormTypeAttribute("1099-DIV")]
-    [ImportExportTitleAttribute("1099-DIV")]
-    [DisplayOrderAttribute(3)]
+    [DataInterface]
+    [FormYear(2021)]
+    [FormType("1099-DIV")]
+    [ImportExportTitle("1099-DIV")]
+    [DisplayOrder(3)]
     public interface I_1099_DIV : IId
     {
         #region 2021
@@ -38,10 +38,10 @@ namespace FireFormInterfaces.Forms2021
         /// plus 2 hyphens, which is 11 characters. An EIN written XX-XXXXXXX is 10, and bare digits
         /// are 9. The attribute counts characters only and does not check that they are digits.
         /// </summary>
-        [IPayerAttribute("TinNumber")]
-        [ImportExportColumnNameAttribute("Payer's TIN")]
-        [DisplayOrderAttribute(0)]
-        [ImportExportExampleDataAttribute("Payer's Tax ID must be 9 numeric digits as an EIN XX-XXXXXXX, SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
+        [IPayer("TinNumber")]
+        [ImportExportColumnName("Payer's TIN")]
+        [DisplayOrder(0)]
+        [ImportExportExampleData("Payer's Tax ID must be 9 numeric digits as an EIN XX-XXXXXXX, SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
         [SbaPrintColumnName("P-TIN")]
         [Required]
         [MaxLength(11)]
@@ -52,10 +52,10 @@ namespace FireFormInterfaces.Forms2021
         /// property. Whatever reads it must apply the value before Required is checked, or a blank
         /// country still fails.
         /// </summary>
-        [IPayerAttribute("Country")]
-        [ImportExportColumnNameAttribute("Country")]
-        [DisplayOrderAttribute(0)]
-        [ImportExportExampleDataAttribute("Payer's Country code must be US. Please enter US in the field below.")]
+        [IPayer("Country")]
+        [ImportExportColumnName("Country")]
+        [DisplayOrder(0)]
+        [ImportExportExampleData("Payer's Country code must be US. Please enter US in the field below.")]
         [SbaPrintColumnName("P-Country")]
         [Required]
         [DefaultValue("US")]
@@ -67,19 +67,19 @@ namespace FireFormInterfaces.Forms2021
         /// The Section 897 amounts have empty guidance text and no print column name. They also
         /// lack Required, so annotation validation accepts null for them.
         /// </summary>
-        [ImportExportColumnNameAttribute("Section 897 Capital Gain")]
-        [DisplayOrderAttribute(0)]
-        [ImportExportExampleDataAttribute("")]
+        [ImportExportColumnName("Section 897 Capital Gain")]
+        [DisplayOrder(0)]
+        [ImportExportExampleData("")]
         decimal? Section_897_capital_gain_ { get; set; }
 
         /// <summary>
         /// The guidance string is text shown to users. The bounds that the annotations enforce are
         /// Required, which needs at least one non-blank character, and MaxLength(250).
         /// </summary>
-        [IPayerAttribute("Name")]
-        [ImportExportColumnNameAttribute("Payer's name")]
-        [DisplayOrderAttribute(1)]
-        [ImportExportExampleDataAttribute("Payer's Name must contain between 1 and 40 characters.")]
+        [IPayer("Name")]
+        [ImportExportColumnName("Payer's name")]
+        [DisplayOrder(1)]
+        [ImportExportExampleData("Payer's Name must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Name 1")]
         [Required]
         [MaxLength(250)]
@@ -89,9 +89,9 @@ namespace FireFormInterfaces.Forms2021
         /// Like the Section 897 capital gain amount, this is optional under annotation validation
         /// and has no print column name.
         /// </summary>
-        [ImportExportColumnNameAttribute("Section 897 Ordinary Dividends")]
-        [DisplayOrderAttribute(1)]
-        [ImportExportExampleDataAttribute("")]
+        [ImportExportColumnName("Section 897 Ordinary Dividends")]
+        [DisplayOrder(1)]
+        [ImportExportExampleData("")]
         decimal? Section_897_ordinary_dividends_ { get; set; }
 
         /// <summary>
@@ -99,19 +99,19 @@ namespace FireFormInterfaces.Forms2021
         /// payer's first address line uses the key StreetAddress, while the recipient's uses
         /// StreetAddress1.
         /// </summary>
-        [IPayerAttribute("StreetAddress")]
-        [ImportExportColumnNameAttribute("Street address 1")]
-        [DisplayOrderAttribute(2)]
-        [ImportExportExampleDataAttribute("Payer's Address 1 must contain between 1 and 40 characters.")]
+        [IPayer("StreetAddress")]
+        [ImportExportColumnName("Street address 1")]
+        [DisplayOrder(2)]
+        [ImportExportExampleData("Payer's Address 1 must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Addr Line 1")]
         [Required]
         [MaxLength(40)]
         string PAYERS_street_address_1_ { get; set; }
 
-        [IPayerAttribute("StreetAddress2")]
-        [ImportExportColumnNameAttribute("Street address 2")]
-        [DisplayOrderAttribute(3)]
-        [ImportExportExampleDataAttribute("Payer's Address 2 may  contain between 1 and 40 characters.")]
+        [IPayer("StreetAddress2")]
+        [ImportExportColumnName("Street address 2")]
+        [DisplayOrder(3)]
+        [ImportExportExampleData("Payer's Address 2 may  contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Addr Line 2")]
         [MaxLength(250)]
         string PAYERS_street_address_2_ { get; set; }
@@ -120,10 +120,10 @@ namespace FireFormInterfaces.Forms2021
         /// City allows up to 60 characters. The ban on dashes, slashes and other punctuation lives
         /// only in the guidance text, because no attribute here restricts characters.
         /// </summary>
-        [IPayerAttribute("City")]
-        [ImportExportColumnNameAttribute("City or town")]
-        [DisplayOrderAttribute(4)]
-        [ImportExportExampleDataAttribute("Payer's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
+        [IPayer("City")]
+        [ImportExportColumnName("City or town")]
+        [DisplayOrder(4)]
+        [ImportExportExampleData("Payer's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
         [SbaPrintColumnName("P-City")]
         [Required]
         [MaxLength(60)]
@@ -134,10 +134,10 @@ namespace FireFormInterfaces.Forms2021
         /// check only presence and length. The two-letter format and the list of valid codes are
         /// not expressed by these attributes.
         /// </summary>
-        [IPayerAttribute("State")]
-        [ImportExportColumnNameAttribute("State or province")]
-        [DisplayOrderAttribute(5)]
-        [ImportExportExampleDataAttribute("Payer's State or Province must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes Tab for valid state codes.")]
+        [IPayer("State")]
+        [ImportExportColumnName("State or province")]
+        [DisplayOrder(5)]
+        [ImportExportExampleData("Payer's State or Province must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes Tab for valid state codes.")]
         [SbaPrintColumnName("P-State")]
         [Required]
         [ForceUppercase]
@@ -148,10 +148,10 @@ namespace FireFormInterfaces.Forms2021
         /// Fifteen characters covers the 9-digit form with its optional hyphen, which is 10
         /// characters, and leaves room for longer foreign postal codes.
         /// </summary>
-        [IPayerAttribute("PostalCode")]
-        [ImportExportColumnNameAttribute("ZIP or foreign postal code")]
-        [DisplayOrderAttribute(7)]
-        [ImportExportExampleDataAttribute("Payer's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
+        [IPayer("PostalCode")]
+        [ImportExportColumnName("ZIP or foreign postal code")]
+        [DisplayOrder(7)]
+        [ImportExportExampleData("Payer's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
         [SbaPrintColumnName("P-Zip")]
         [Required]
         [MaxLength(15)]
@@ -161,10 +161,10 @@ namespace FireFormInterfaces.Forms2021
         /// Ten digits with hyphens in the usual 3-3-4 grouping is 12 characters, well within
         /// MaxLength(25).
         /// </summary>
-        [IPayerAttribute("PhoneNumber")]
-        [ImportExportColumnNameAttribute("Telephone no.")]
-        [DisplayOrderAttribute(8)]
-        [ImportExportExampleDataAttribute("Payer's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
+        [IPayer("PhoneNumber")]
+        [ImportExportColumnName("Telephone no.")]
+        [DisplayOrder(8)]
+        [ImportExportExampleData("Payer's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
         [SbaPrintColumnName("P-Phone")]
         [Required]
         [MaxLength(25)]
@@ -174,10 +174,10 @@ namespace FireFormInterfaces.Forms2021
         /// Email has no Required, so null passes annotation validation. The @ rule in the guidance
         /// is not expressed by any attribute here.
         /// </summary>
-        [IPayerAttribute("Email")]
-        [ImportExportColumnNameAttribute("Email")]
-        [DisplayOrderAttribute(9)]
-        [ImportExportExampleDataAttribute("If added, Payer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
+        [IPayer("Email")]
+        [ImportExportColumnName("Email")]
+        [DisplayOrder(9)]
+        [ImportExportExampleData("If added, Payer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
         [MaxLength(250)]
         string Payer_email_ { get; set; }
 
@@ -186,10 +186,10 @@ namespace FireFormInterfaces.Forms2021
         /// shared, and only IRecipientAttribute versus IPayerAttribute separates the two
         /// properties.
         /// </summary>
-        [IRecipientAttribute("TinNumber")]
-        [ImportExportColumnNameAttribute("Recipient's TIN")]
-        [DisplayOrderAttribute(10)]
-        [ImportExportExampleDataAttribute("Recipient's Tax ID must be 9 numeric digits as an EIN XX-XXXXXXX, SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
+        [IRecipient("TinNumber")]
+        [ImportExportColumnName("Recipient's TIN")]
+        [DisplayOrder(10)]
+        [ImportExportExampleData("Recipient's Tax ID must be 9 numeric digits as an EIN XX-XXXXXXX, SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
         [SbaPrintColumnName("R-TIN")]
         [Required]
         [MaxLength(11)]
@@ -200,27 +200,27 @@ namespace FireFormInterfaces.Forms2021
         /// RECIPIENTS_name_1_ holds the first name and RECIPIENTS_name_2_ holds the last name or
         /// company.
         /// </summary>
-        [IRecipientAttribute("FirstName")]
-        [ImportExportColumnNameAttribute("Recipient's first name")]
-        [DisplayOrderAttribute(11)]
-        [ImportExportExampleDataAttribute("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
+        [IRecipient("FirstName")]
+        [ImportExportColumnName("Recipient's first name")]
+        [DisplayOrder(11)]
+        [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First name")]
         [MaxLength(250)]
         string RECIPIENTS_name_1_ { get; set; }
 
-        [IRecipientAttribute("LastName")]
-        [ImportExportColumnNameAttribute("Recipient's last name")]
-        [DisplayOrderAttribute(12)]
-        [ImportExportExampleDataAttribute("Recipient's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the recipient is a company and only has one name, you can enter it in this field and leave Recipient's First Name blank.")]
+        [IRecipient("LastName")]
+        [ImportExportColumnName("Recipient's last name")]
+        [DisplayOrder(12)]
+        [ImportExportExampleData("Recipient's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the recipient is a company and only has one name, you can enter it in this field and leave Recipient's First Name blank.")]
         [SbaPrintColumnName("R-Last Name/Company")]
         [Required]
         [MaxLength(250)]
         string RECIPIENTS_name_2_ { get; set; }
 
-        [IRecipientAttribute("StreetAddress1")]
-        [ImportExportColumnNameAttribute("Street address 1")]
-        [DisplayOrderAttribute(13)]
-        [ImportExportExampleDataAttribute("Recipient's Address 1 must contain between 1 and 40 characters.")]
+        [IRecipient("StreetAddress1")]
+        [ImportExportColumnName("Street address 1")]
+        [DisplayOrder(13)]
+        [ImportExportExampleData("Recipient's Address 1 must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("R-Addr line 1")]
         [Required]
         [MaxLength(250)]
@@ -230,27 +230,27 @@ namespace FireFormInterfaces.Forms2021
         /// There is no Required here, so null passes annotation validation. MaxLength accepts null,
         /// so the 250 bound applies only when a value is present.
         /// </summary>
-        [IRecipientAttribute("StreetAddress2")]
-        [ImportExportColumnNameAttribute("Street address 2")]
-        [DisplayOrderAttribute(14)]
-        [ImportExportExampleDataAttribute("Recipient's Address 2 may contain between 1 and 40 characters.")]
+        [IRecipient("StreetAddress2")]
+        [ImportExportColumnName("Street address 2")]
+        [DisplayOrder(14)]
+        [ImportExportExampleData("Recipient's Address 2 may contain between 1 and 40 characters.")]
         [SbaPrintColumnName("R-Addr line 2")]
         [MaxLength(250)]
         string RECIPIENTS_street_address_2_ { get; set; }
 
-        [IRecipientAttribute("City")]
-        [ImportExportColumnNameAttribute("City or town")]
-        [DisplayOrderAttribute(15)]
-        [ImportExportExampleDataAttribute("Recipient's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
+        [IRecipient("City")]
+        [ImportExportColumnName("City or town")]
+        [DisplayOrder(15)]
+        [ImportExportExampleData("Recipient's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
         [SbaPrintColumnName("R-City")]
         [Required]
         [MaxLength(60)]
         string RECIPIENTS_city_ { get; set; }
 
-        [IRecipientAttribute("State")]
-        [ImportExportColumnNameAttribute("State or province")]
-        [DisplayOrderAttribute(16)]
-        [ImportExportExampleDataAttribute("Recipient's State or Province must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes Tab for valid state codes.")]
+        [IRecipient("State")]
+        [ImportExportColumnName("State or province")]
+        [DisplayOrder(16)]
+        [ImportExportExampleData("Recipient's State or Province must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes Tab for valid state codes.")]
         [SbaPrintColumnName("R-State")]
         [Required]
         [ForceUppercase]
@@ -261,10 +261,10 @@ namespace FireFormInterfaces.Forms2021
         /// This uses the same DefaultValue("US") and ForceUppercase pairing as the payer country.
         /// The enforced bound is MaxLength(100), and the two-letter rule is guidance text.
         /// </summary>
-        [IRecipientAttribute("Country")]
-        [ImportExportColumnNameAttribute("Country")]
-        [DisplayOrderAttribute(17)]
-        [ImportExportExampleDataAttribute("Recipient's Country must contain only 2 alpha characters for a valid Country. Reference the Country Codes Tab for valid country codes.")]
+        [IRecipient("Country")]
+        [ImportExportColumnName("Country")]
+        [DisplayOrder(17)]
+        [ImportExportExampleData("Recipient's Country must contain only 2 alpha characters for a valid Country. Reference the Country Codes Tab for valid country codes.")]
         [SbaPrintColumnName("R-Country")]
         [Required]
         [DefaultValue("US")]
@@ -272,10 +272,10 @@ namespace FireFormInterfaces.Forms2021
         [MaxLength(100)]
         string RECIPIENTS_country_ { get; set; }
 
-        [IRecipientAttribute("PostalCode")]
-        [ImportExportColumnNameAttribute("ZIP or foreign postal code")]
-        [DisplayOrderAttribute(18)]
-        [ImportExportExampleDataAttribute("Recipient 's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
+        [IRecipient("PostalCode")]
+        [ImportExportColumnName("ZIP or foreign postal code")]
+        [DisplayOrder(18)]
+        [ImportExportExampleData("Recipient 's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
         [SbaPrintColumnName("R-Zip")]
         [Required]
         [MaxLength(15)]
@@ -285,10 +285,10 @@ namespace FireFormInterfaces.Forms2021
         /// This property is optional: Required is absent, and MaxLength(250) applies only to a
         /// non-null value.
         /// </summary>
-        [IRecipientAttribute("Email")]
-        [ImportExportColumnNameAttribute("Email")]
-        [DisplayOrderAttribute(19)]
-        [ImportExportExampleDataAttribute("If a recipient email address is provided, we will email the recipient for consent for electronic delivery of tax forms should you choose that service option. If the recipient consents, they will get immediate access to their tax form(s) online and a paper copy will not be mailed.")]
+        [IRecipient("Email")]
+        [ImportExportColumnName("Email")]
+        [DisplayOrder(19)]
+        [ImportExportExampleData("If a recipient email address is provided, we will email the recipient for consent for electronic delivery of tax forms should you choose that service option. If the recipient consents, they will get immediate access to their tax form(s) online and a paper copy will not be mailed.")]
         [MaxLength(250)]
         string Recipient_email_ { get; set; }
 
@@ -296,10 +296,10 @@ namespace FireFormInterfaces.Forms2021
         /// Recipient phone is optional, unlike the payer phone, and keeps the same 25-character
         /// bound and the same guidance about hyphens.
         /// </summary>
-        [IRecipientAttribute("PhoneNumber")]
-        [ImportExportColumnNameAttribute("Telephone no.")]
-        [DisplayOrderAttribute(20)]
-        [ImportExportExampleDataAttribute("If entered, Recipient's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
+        [IRecipient("PhoneNumber")]
+        [ImportExportColumnName("Telephone no.")]
+        [DisplayOrder(20)]
+        [ImportExportExampleData("If entered, Recipient's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
         [SbaPrintColumnName("R-Phone")]
         [MaxLength(25)]
         string Recipient_phone_ { get; set; }
@@ -309,16 +309,16 @@ namespace FireFormInterfaces.Forms2021
         /// it, while an explicit 0 passes. The 12-character note is guidance only, since no range
         /// or length attribute is applied to these decimals.
         /// </summary>
-        [ImportExportColumnNameAttribute("1a Total ordinary dividends")]
-        [DisplayOrderAttribute(21)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("1a Total ordinary dividends")]
+        [DisplayOrder(21)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 1a Amt")]
         [Required]
         decimal? Total_ordinary_dividends_ { get; set; }
 
-        [ImportExportColumnNameAttribute("1b Qualified dividends")]
-        [DisplayOrderAttribute(22)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("1b Qualified dividends")]
+        [DisplayOrder(22)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 1b Amt")]
         [Required]
         decimal? Qualified_dividends_ { get; set; }
@@ -327,65 +327,65 @@ namespace FireFormInterfaces.Forms2021
         /// No member here relates box 2a to boxes 2b through 2d. Each box is an independent
         /// nullable amount with its own Required.
         /// </summary>
-        [ImportExportColumnNameAttribute("2a Total capital gain distr.")]
-        [DisplayOrderAttribute(23)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("2a Total capital gain distr.")]
+        [DisplayOrder(23)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2a amt")]
         [Required]
         decimal? capital_gain_distr_ { get; set; }
 
-        [ImportExportColumnNameAttribute("2b Unrecap. Sec. 1250 gain ")]
-        [DisplayOrderAttribute(24)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("2b Unrecap. Sec. 1250 gain ")]
+        [DisplayOrder(24)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2b amt")]
         [Required]
         decimal? Urecap_Sec_1250_ { get; set; }
 
-        [ImportExportColumnNameAttribute("2c Section 1202 gain ")]
-        [DisplayOrderAttribute(25)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("2c Section 1202 gain ")]
+        [DisplayOrder(25)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2c amt")]
         [Required]
         decimal? Section_1202_gain_ { get; set; }
 
-        [ImportExportColumnNameAttribute("2d Collectibles (28%) gain")]
-        [DisplayOrderAttribute(26)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("2d Collectibles (28%) gain")]
+        [DisplayOrder(26)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2d amt")]
         [Required]
         decimal? Collectibles_gain_ { get; set; }
 
-        [ImportExportColumnNameAttribute("3 Nondividend distributions")]
-        [DisplayOrderAttribute(27)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("3 Nondividend distributions")]
+        [DisplayOrder(27)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 3 amt")]
         [Required]
         decimal? Nondividend_distributions_ { get; set; }
 
-        [ImportExportColumnNameAttribute("4 Federal income tax withheld")]
-        [DisplayOrderAttribute(28)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("4 Federal income tax withheld")]
+        [DisplayOrder(28)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 4 amt")]
         [Required]
         decimal? Federal_tax_withheld_ { get; set; }
 
-        [ImportExportColumnNameAttribute("5 Section 199A dividends")]
-        [DisplayOrderAttribute(29)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("5 Section 199A dividends")]
+        [DisplayOrder(29)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 5 amt")]
         [Required]
         decimal? Section_199A_dividends_ { get; set; }
 
-        [ImportExportColumnNameAttribute("6 Investment expenses")]
-        [DisplayOrderAttribute(30)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("6 Investment expenses")]
+        [DisplayOrder(30)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 6 amt")]
         [Required]
         decimal? Investment_expenses_ { get; set; }
 
-        [ImportExportColumnNameAttribute("7 Foreign tax paid")]
-        [DisplayOrderAttribute(31)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("7 Foreign tax paid")]
+        [DisplayOrder(31)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 7 amt")]
         [Required]
         decimal? Foreign_tax_paid_ { get; set; }
@@ -394,38 +394,38 @@ namespace FireFormInterfaces.Forms2021
         /// Box 8 is the only text value among the numbered federal boxes 1a through 12. It is
         /// capped by MaxLength(16).
         /// </summary>
-        [ImportExportColumnNameAttribute("8 Foreign country or U.S. possession")]
-        [DisplayOrderAttribute(32)]
-        [ImportExportExampleDataAttribute("Must contain between 1 and 40 characters.")]
+        [ImportExportColumnName("8 Foreign country or U.S. possession")]
+        [DisplayOrder(32)]
+        [ImportExportExampleData("Must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 8 foreign")]
         [Required]
         [MaxLength(16)]
         string Foreign_country_USPossession_ { get; set; }
 
-        [ImportExportColumnNameAttribute("9 Cash liquidation distributions")]
-        [DisplayOrderAttribute(33)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("9 Cash liquidation distributions")]
+        [DisplayOrder(33)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 9 amt")]
         [Required]
         decimal? Cash_liquidation_distributions_ { get; set; }
 
-        [ImportExportColumnNameAttribute("10 Noncash liquidation distributions")]
-        [DisplayOrderAttribute(34)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("10 Noncash liquidation distributions")]
+        [DisplayOrder(34)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 10 amt")]
         [Required]
         decimal? Noncash_liquidation_distributions_ { get; set; }
 
-        [ImportExportColumnNameAttribute("11 Exempt-interest dividends")]
-        [DisplayOrderAttribute(35)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("11 Exempt-interest dividends")]
+        [DisplayOrder(35)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 11 amt")]
         [Required]
         decimal? Exempt_Interest_dividends_ { get; set; }
 
-        [ImportExportColumnNameAttribute("12 Specified private activity bond interest dividends")]
-        [DisplayOrderAttribute(36)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("12 Specified private activity bond interest dividends")]
+        [DisplayOrder(36)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 12 amt")]
         [Required]
         decimal? bond_Interest_dividends_ { get; set; }
@@ -435,9 +435,9 @@ namespace FireFormInterfaces.Forms2021
         /// line's state code carries ForceUppercase but no MaxLength, so annotation validation
         /// checks only that it is present.
         /// </summary>
-        [ImportExportColumnNameAttribute("13 State")]
-        [DisplayOrderAttribute(37)]
-        [ImportExportExampleDataAttribute("State Code must contain only 2 alpha characters.")]
+        [ImportExportColumnName("13 State")]
+        [DisplayOrder(37)]
+        [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
         [SbaPrintColumnName("Box 13 State Line 1")]
         [Required]
         [ForceUppercase]
@@ -447,40 +447,40 @@ namespace FireFormInterfaces.Forms2021
         /// MaxLength(20) matches the 20-character figure in the guidance for state identification
         /// numbers.
         /// </summary>
-        [ImportExportColumnNameAttribute("14 State identification no.")]
-        [DisplayOrderAttribute(38)]
-        [ImportExportExampleDataAttribute("Maximum alpha-numeric characters allowed is 20.")]
+        [ImportExportColumnName("14 State identification no.")]
+        [DisplayOrder(38)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 14 State ID Line 1")]
         [Required]
         [MaxLength(20)]
         string StatePayers_state_no_A_ { get; set; }
 
-        [ImportExportColumnNameAttribute("15 State tax withheld")]
-        [DisplayOrderAttribute(39)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("15 State tax withheld")]
+        [DisplayOrder(39)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 15 Amt Line 1")]
         [Required]
         decimal? State_tax_withheld_A_ { get; set; }
 
-        [ImportExportColumnNameAttribute("13 State")]
-        [DisplayOrderAttribute(40)]
-        [ImportExportExampleDataAttribute("State Code must contain only 2 alpha characters.")]
+        [ImportExportColumnName("13 State")]
+        [DisplayOrder(40)]
+        [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
         [SbaPrintColumnName("Box 13 State Line 2")]
         [Required]
         [ForceUppercase]
         string StatePayers_state_b1_ { get; set; }
 
-        [ImportExportColumnNameAttribute("14 State identification no.")]
-        [DisplayOrderAttribute(41)]
-        [ImportExportExampleDataAttribute("Maximum alpha-numeric characters allowed is 20.")]
+        [ImportExportColumnName("14 State identification no.")]
+        [DisplayOrder(41)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 14 State ID Line 2")]
         [Required]
         [MaxLength(20)]
         string StatePayers_state_no_B_ { get; set; }
 
-        [ImportExportColumnNameAttribute("15 State tax withheld")]
-        [DisplayOrderAttribute(42)]
-        [ImportExportExampleDataAttribute("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("15 State tax withheld")]
+        [DisplayOrder(42)]
+        [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 15 Amt Line 2")]
         [Required]
         decimal? State_tax_withheld_B_ { get; set; }
@@ -488,9 +488,9 @@ namespace FireFormInterfaces.Forms2021
         /// <summary>
         /// The account number is required and capped at 20 characters, matching its guidance.
         /// </summary>
-        [ImportExportColumnNameAttribute("Account number (see instructions)")]
-        [DisplayOrderAttribute(43)]
-        [ImportExportExampleDataAttribute("Account Number can contain up to 20 alpha-numeric characters.")]
+        [ImportExportColumnName("Account number (see instructions)")]
+        [DisplayOrder(43)]
+        [ImportExportExampleData("Account Number can contain up to 20 alpha-numeric characters.")]
         [SbaPrintColumnName("Account number")]
         [Required]
         [MaxLength(20)]
@@ -500,9 +500,9 @@ namespace FireFormInterfaces.Forms2021
         /// The guidance treats blank as FALSE. For Required to pass, the value must be a non-null
         /// true or false by the time it is validated.
         /// </summary>
-        [ImportExportColumnNameAttribute("FATCA filing requirement")]
-        [DisplayOrderAttribute(44)]
-        [ImportExportExampleDataAttribute("Enter TRUE to have FATCA filing requirement box checked. Enter FALSE to leave the box unchecked. Blank = FALSE.")]
+        [ImportExportColumnName("FATCA filing requirement")]
+        [DisplayOrder(44)]
+        [ImportExportExampleData("Enter TRUE to have FATCA filing requirement box checked. Enter FALSE to leave the box unchecked. Blank = FALSE.")]
         [SbaPrintColumnName("Fatca")]
         [Required]
         bool? FATCA_filiing_requirement_ { get; set; }
@@ -511,9 +511,9 @@ namespace FireFormInterfaces.Forms2021
         /// The leading underscore lets the property name start with the box label's digit, because
         /// a C# identifier cannot begin with a digit.
         /// </summary>
-        [ImportExportColumnNameAttribute("2nd TIN not.")]
-        [DisplayOrderAttribute(45)]
-        [ImportExportExampleDataAttribute("This field must say FALSE if this is the first time you are sending this return. It must say TRUE if this is a 2nd TIN notice. Blank = FALSE.")]
+        [ImportExportColumnName("2nd TIN not.")]
+        [DisplayOrder(45)]
+        [ImportExportExampleData("This field must say FALSE if this is the first time you are sending this return. It must say TRUE if this is a 2nd TIN notice. Blank = FALSE.")]
         [SbaPrintColumnName("2nd TIN notice")]
         [Required]
         bool? _2nd_TIN_not_ { get; set; }
@@ -522,9 +522,9 @@ namespace FireFormInterfaces.Forms2021
         /// This flag is required and nullable, like FATCA_filiing_requirement_ and _2nd_TIN_not_,
         /// so null fails annotation validation and false passes.
         /// </summary>
-        [ImportExportColumnNameAttribute("Corrected")]
-        [DisplayOrderAttribute(46)]
-        [ImportExportExampleDataAttribute("Enter TRUE if this is a corrected form for a previously submitted 1099-DIV for this recipient. Blank=FALSE")]
+        [ImportExportColumnName("Corrected")]
+        [DisplayOrder(46)]
+        [ImportExportExampleData("Enter TRUE if this is a corrected form for a previously submitted 1099-DIV for this recipient. Blank=FALSE")]
         [SbaPrintColumnName("Corrected CB")]
         [Required]
         bool? CORRECTED_ { get; set; }
@@ -533,9 +533,9 @@ namespace FireFormInterfaces.Forms2021
         /// VOID_ has no Required, no print column name and empty guidance, so null passes
         /// annotation validation.
         /// </summary>
-        [ImportExportColumnNameAttribute("Void")]
-        [DisplayOrderAttribute(47)]
-        [ImportExportExampleDataAttribute("")]
+        [ImportExportColumnName("Void")]
+        [DisplayOrder(47)]
+        [ImportExportExampleData("")]
         bool? VOID_ { get; set; }
 
         /// <summary>
@@ -543,9 +543,9 @@ namespace FireFormInterfaces.Forms2021
         /// keep it within 70 characters. Required means a null, empty or whitespace result fails
         /// annotation validation.
         /// </summary>
-        [ImportExportColumnNameAttribute("Recipients City State Country Zip")]
-        [DisplayOrderAttribute(48)]
-        [ImportExportExampleDataAttribute("")]
+        [ImportExportColumnName("Recipients City State Country Zip")]
+        [DisplayOrder(48)]
+        [ImportExportExampleData("")]
         [Required]
         [MaxLength(70)]
         string RECIPIENTS_city_state_country_zip_ { get; }
@@ -554,9 +554,9 @@ namespace FireFormInterfaces.Forms2021
         /// This is the payer counterpart, with the same getter-only shape, Required and
         /// 70-character bound. At display order 49 it is the last in the ordering.
         /// </summary>
-        [ImportExportColumnNameAttribute("Payers City State Country Zip")]
-        [DisplayOrderAttribute(49)]
-        [ImportExportExampleDataAttribute("")]
+        [ImportExportColumnName("Payers City State Country Zip")]
+        [DisplayOrder(49)]
+        [ImportExportExampleData("")]
         [Required]
         [MaxLength(70)]
         string PAYERS_city_state_country_zip_ { get; }
